@@ -84,6 +84,7 @@ namespace Kalorie
             // check.
             if (tbHaslo.Text == "PASSWORD_PLACEHOLDER")
             {
+                zaakceptowano = true;
                 Close();
             }
             else

@@ -102,6 +102,18 @@ namespace Kalorie
             if (!wyzwalaczeAktywne)
                 return;
 
+            //Mono zglasza zmiane w wierszu nowego wpisu, zanim wpisze do niego wartosc:
+            //zapis nastepuje, gdy wiersz jest juz dodany
+            if (dgvDodatkowe.Rows[e.RowIndex].IsNewRow)
+            {
+                BeginInvoke(new Action(() =>
+                {
+                    if (!dgvDodatkowe.Rows[e.RowIndex].IsNewRow)
+                        dgvDodatkowe_CellValueChanged(sender, e);
+                }));
+                return;
+            }
+
             string pozycja = "";
             string wartosc = "";
             string czas = "";

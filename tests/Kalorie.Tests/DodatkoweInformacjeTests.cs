@@ -1,0 +1,72 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Xunit;
+using static Kalorie.Tests.Pomoc;
+
+namespace Kalorie.Tests
+{
+    public class DodatkoweInformacjeTests
+    {
+        // Types into a cell through its editing control, as the user does.
+        static void WpiszDoKomorki(DataGridView dgv, int wiersz, string kolumna, string tekst)
+        {
+            dgv.CurrentCell = dgv.Rows[wiersz].Cells[kolumna];
+            dgv.BeginEdit(true);
+            dgv.EditingControl.Text = tekst;
+            dgv.EndEdit();
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void SlownikZapisujeSzukaUsuwaIOddajeWybrane()
+        {
+            var baza = NowaBaza();
+            var okno = Otworz(baza);
+            List<string> poDodaniu = null, znalezione = null, poUsunieciu = null;
+            string brakWyboru = null, wybrane = null;
+
+            GdyOtwarte<PozycjeDodInfo>(p =>
+            {
+                var dgv = Pole<DataGridView>(p, "dgvDodatkowe");
+                WpiszDoKomorki(dgv, 0, "pozycja", "Glukoza");
+                WpiszDoKomorki(dgv, 1, "pozycja", "Insulina");
+                WpiszDoKomorki(dgv, 2, "pozycja", "Waga");
+                WpiszDoKomorki(dgv, 0, "wartosc", "110");
+                WpiszDoKomorki(dgv, 0, "czas", "7:30");
+                poDodaniu = Kolumna(dgv, "pozycja");
+
+                Wpisz(p, "tbSzukanaInformacja", "in");
+                Kliknij(p, "tWpisano_Tick");
+                znalezione = Kolumna(dgv, "pozycja");
+                Kliknij(p, "bWyczysc_Click");
+
+                dgv.ClearSelection();
+                brakWyboru = Komunikat(() => Kliknij(p, "bWybierz_Click"));
+                Wybierz(dgv, 2);
+                Kliknij(p, "bUsun_Click");
+                poUsunieciu = Kolumna(dgv, "pozycja");
+
+                dgv.ClearSelection();
+                dgv.Rows[0].Cells["wartosc"].Selected = true;
+                dgv.Rows[0].Cells["czas"].Selected = true;
+                GdyOtwarte<Dialogowe>(d =>
+                {
+                    wybrane = Pole<Label>(d, "lTresc").Text;
+                    Kliknij(d, "bOk_Click");
+                });
+                Kliknij(p, "bWybierz_Click");
+            });
+            Kliknij(okno, "bInformacje_Click");
+            Sprawdz();
+
+            Assert.Equal(new[] { "Glukoza", "Insulina", "Waga" }, poDodaniu);
+            Assert.Equal(new[] { "Insulina" }, znalezione);
+            Assert.StartsWith("Brak zaznaczonych komórek: ", brakWyboru);
+            Assert.Equal(new[] { "Glukoza", "Insulina" }, poUsunieciu);
+            Assert.Equal(new object[] { "Glukoza", "110", "7:30" }, Dane(baza, "SELECT pozycja, wartosc, czas FROM ts_dodatkowe_informacje WHERE pozycja = 'Glukoza'").Rows[0].ItemArray);
+            Assert.Equal(2L, Wartosc(baza, "SELECT count(1) FROM ts_dodatkowe_informacje"));
+            Assert.Equal("Glukoza: 110 (7:30)", wybrane);
+            okno.Close();
+        }
+    }
+}
