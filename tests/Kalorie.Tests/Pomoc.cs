@@ -33,6 +33,20 @@ namespace Kalorie.Tests
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 f.Dispose();
             bledy.Clear();
+
+            // After 30 s, closes the innermost modal window each half second, so that a window
+            // that no test answers fails the test instead of hanging the run.
+            DateTime koniec = DateTime.Now.AddSeconds(30);
+            Timer straznik = new Timer { Interval = 500 };
+            czekajace.Add(straznik);
+            straznik.Tick += (s, e) =>
+            {
+                Form modalne = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                if (DateTime.Now < koniec || modalne == null) return;
+                bledy.Add(new TimeoutException("Nikt nie zamknął okna " + modalne.Name));
+                modalne.Close();
+            };
+            straznik.Start();
         }
 
         public static SQLiteConnection NowaBaza()
@@ -93,28 +107,25 @@ namespace Kalorie.Tests
             Pole<TextBox>(okno, pole).Text = tekst;
         }
 
-        // Runs akcja once on the first visible form of type T, then lets it close; after 15 s
-        // without one, closes every dialog so that no modal loop hangs the run.
+        // Runs akcja once on the first visible form of type T, from a timer that ticks inside the
+        // modal loop of whatever window is open.
         public static void GdyOtwarte<T>(Action<T> akcja) where T : Form
         {
-            DateTime koniec = DateTime.Now.AddSeconds(15);
             Timer t = new Timer { Interval = 50 };
             czekajace.Add(t);
             t.Tick += (s, e) =>
             {
                 T okno = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (okno == null && DateTime.Now < koniec) return;
+                if (okno == null) return;
                 t.Stop();
                 try
                 {
-                    if (okno == null) throw new TimeoutException("Nie otwarto okna " + typeof(T).Name);
                     akcja(okno);
                 }
                 catch (Exception blad)
                 {
                     bledy.Add(blad);
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                        f.Close();
+                    okno.Close();
                 }
             };
             t.Start();
