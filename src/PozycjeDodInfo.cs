@@ -54,6 +54,8 @@ namespace Kalorie
 
             wyzwalaczeAktywne = false;
             tool.zapytanie(query, ref dgvDodatkowe, false, false, false);
+            if (row >= 0 && row < dgvDodatkowe.Rows.Count)
+                dgvDodatkowe.CurrentCell = dgvDodatkowe.Rows[row].Cells[col];
             wyzwalaczeAktywne = true;
         }
 
@@ -149,7 +151,8 @@ namespace Kalorie
             }
                 
 
-            wczytaj(e.RowIndex, e.ColumnIndex);
+            //odczyt dopiero, gdy siatka skonczy przejscie (Tab, Enter) do komorki, ktora zostaje biezaca
+            BeginInvoke(new Action(() => wczytaj(dgvDodatkowe.CurrentCell.RowIndex, dgvDodatkowe.CurrentCell.ColumnIndex)));
         }
 
         private void bWybierz_Click(object sender, EventArgs e)

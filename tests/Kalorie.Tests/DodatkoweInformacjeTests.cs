@@ -7,13 +7,13 @@ namespace Kalorie.Tests
 {
     public class DodatkoweInformacjeTests
     {
-        // Types into a cell through its editing control, as the user does.
-        static void WpiszDoKomorki(DataGridView dgv, int wiersz, string kolumna, string tekst)
+        // Types into the current cell through its editing control, as the user does, and commits it
+        // the way Tab and Enter do: by making the next cell current while the cell is being edited.
+        static void WpiszIPrzejdz(DataGridView dgv, string tekst, int wiersz, string kolumna)
         {
-            dgv.CurrentCell = dgv.Rows[wiersz].Cells[kolumna];
             dgv.BeginEdit(true);
             dgv.EditingControl.Text = tekst;
-            dgv.EndEdit();
+            dgv.CurrentCell = dgv.Rows[wiersz].Cells[kolumna];
             Application.DoEvents();
         }
 
@@ -28,11 +28,13 @@ namespace Kalorie.Tests
             GdyOtwarte<PozycjeDodInfo>(p =>
             {
                 var dgv = Pole<DataGridView>(p, "dgvDodatkowe");
-                WpiszDoKomorki(dgv, 0, "pozycja", "Glukoza");
-                WpiszDoKomorki(dgv, 1, "pozycja", "Insulina");
-                WpiszDoKomorki(dgv, 2, "pozycja", "Waga");
-                WpiszDoKomorki(dgv, 0, "wartosc", "110");
-                WpiszDoKomorki(dgv, 0, "czas", "7:30");
+                dgv.CurrentCell = dgv.Rows[0].Cells["pozycja"];
+                WpiszIPrzejdz(dgv, "Glukoza", 0, "wartosc");
+                WpiszIPrzejdz(dgv, "110", 0, "czas");
+                WpiszIPrzejdz(dgv, "7:30", 1, "pozycja");
+                WpiszIPrzejdz(dgv, "Insulina", 1, "wartosc");
+                dgv.CurrentCell = dgv.Rows[2].Cells["pozycja"];
+                WpiszIPrzejdz(dgv, "Waga", 2, "wartosc");
                 poDodaniu = Kolumna(dgv, "pozycja");
 
                 Wpisz(p, "tbSzukanaInformacja", "in");
