@@ -91,6 +91,7 @@ namespace Kalorie
             {
                 Dialogowe d = new Dialogowe("Niepoprawne hasło", false, "Podano niepoprawne hasło. Proszę spróbować ponownie.", null, null, false);
                 d.ShowDialog(this);
+                d.Dispose();
             }
         }
 

@@ -74,7 +74,7 @@ namespace Kalorie
         public static double DoubleParse(string str)
         {
             str = str.Replace('.', ',');
-            double ret = double.Parse(str);
+            double ret = double.Parse(str, new System.Globalization.CultureInfo("pl-PL"));
             return ret;
         }
 

@@ -241,6 +241,7 @@ namespace Kalorie
                 Dialogowe dig = new Dialogowe("Brak wybranych składników",
                                      false, "Nie wybrano żadnego składnika do podpowiedzenia", null, null, false);
                 dig.ShowDialog();
+                dig.Dispose();
             }
             else Close();
         }

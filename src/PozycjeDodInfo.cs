@@ -168,7 +168,8 @@ namespace Kalorie
 
             foreach (DataGridViewCell komorka in dgvDodatkowe.SelectedCells)
             {
-                if (dgvDodatkowe.Rows[komorka.RowIndex].Cells["idTsDodatkoweInformacje"].Value != null)
+                if (dgvDodatkowe.Rows[komorka.RowIndex].Cells["idTsDodatkoweInformacje"].Value != null
+                    && !zaznaczoneId.Contains(dgvDodatkowe.Rows[komorka.RowIndex].Cells["idTsDodatkoweInformacje"].Value.ToString()))
                 {
                     zaznaczoneId.Add(dgvDodatkowe.Rows[komorka.RowIndex].Cells["idTsDodatkoweInformacje"].Value.ToString());
                 }

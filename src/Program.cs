@@ -14,7 +14,7 @@ namespace Kalorie
         [STAThread]
         static void Main()
         {
-            // Narzedzia.DoubleParse czyta liczby z przecinkiem według bieżącej kultury.
+            // Okna pokazują daty i liczby po polsku.
             Thread.CurrentThread.CurrentCulture = new CultureInfo("pl-PL");
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);

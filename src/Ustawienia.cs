@@ -132,6 +132,9 @@ namespace Kalorie
             //odczyt kolumn
             string zapytanie = "SELECT nazwa, wartosc FROM ustawienia";
             System.Data.DataTable dt = tool.myExecuteReader(zapytanie, true);
+            //zgoda na pompę przed resztą, bo cbPen_CheckedChanged już jej potrzebuje
+            foreach (System.Data.DataRow pompa in dt.Select("nazwa = 'pozwalajNaPompe'"))
+                this.pozwalajNaPompe = bool.Parse(pompa["wartosc"].ToString());
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 switch (dt.Rows[i]["nazwa"].ToString())

@@ -64,6 +64,7 @@ namespace Kalorie {
             if (wynik > 0) {
                 Dialogowe pInfo = new Dialogowe("Dzień już dodano", false, "Dodawany dzień już jest dodany. Nie można dodać ponownie.", null, null, false);
                 pInfo.ShowDialog();
+                pInfo.Dispose();
             }
             else {
                 this.wybranaData = this.mcKalendarz.SelectionStart;

@@ -1,3 +1,5 @@
+using System.Globalization;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 using static Kalorie.Tests.Pomoc;
@@ -24,6 +26,7 @@ namespace Kalorie.Tests
 
                 Wpisz(d, "tbNazwa", "pieczywo graham");
                 Kliknij(d, "tbNazwa_Leave");
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US"); // kropka dziesiętna w systemie
                 Wpisz(d, "tbBialko", "1.5");
                 Kliknij(d, "tbBialko_Leave");
                 bialko = Pole<TextBox>(d, "tbBialko").Text;

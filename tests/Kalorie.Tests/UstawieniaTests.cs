@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using Xunit;
 using static Kalorie.Tests.Pomoc;
 
@@ -40,6 +41,33 @@ namespace Kalorie.Tests
             Assert.Equal(true, pompa);
             Assert.Equal(false, insulina);
             Assert.Equal(1, prog);
+            okno.Close();
+        }
+
+        [Fact]
+        public void PompaDozwolonaZapisanaPoInsulinieJestWidoczna()
+        {
+            var baza = NowaBaza();
+            Wykonaj(baza, "INSERT INTO ustawienia (nazwa, wartosc, czyszczalne) VALUES ('Pozwolenie insulina', 'T', 'N')");
+            Wykonaj(baza, "INSERT INTO ustawienia (nazwa, wartosc) VALUES ('cbPen', 'True')");
+            Wykonaj(baza, "INSERT INTO ustawienia (nazwa, wartosc) VALUES ('pozwalajNaPompe', 'True')");
+            var okno = Otworz(baza);
+            bool pompa = false;
+            int gora = 0, goraPompy = 0;
+
+            GdyOtwarte<Ustawienia>(u =>
+            {
+                Pole<TabControl>(u, "tabControl1").SelectedIndex = 2;
+                pompa = Pole<GroupBox>(u, "gbInsulina3").Visible;
+                gora = Pole<GroupBox>(u, "gbInsulina1").Top;
+                goraPompy = Pole<GroupBox>(u, "gbInsulina3").Top;
+                u.Close();
+            });
+            Kliknij(okno, "bUstawienia_Click");
+            Sprawdz();
+
+            Assert.True(pompa);
+            Assert.NotEqual(goraPompy, gora);
             okno.Close();
         }
 
