@@ -7,7 +7,6 @@ using System;
 using System.Data;
 using System.Data.SQLite;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace Kalorie
@@ -150,7 +149,7 @@ namespace Kalorie
             if (okno.zaznaczoneId.Count == 0) return;
 
             string tresc = "";
-            foreach (string id in okno.zaznaczoneId.Distinct())
+            foreach (string id in okno.zaznaczoneId)
             {
                 DataTable dane = tool.myExecuteReader("SELECT pozycja, wartosc, czas FROM ts_dodatkowe_informacje WHERE id_ts_dodatkowe_informacje = @id"
                                                     , true, new SQLiteParameter("@id", id));
