@@ -129,7 +129,7 @@ namespace Kalorie
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "WyborDnia";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.WyborDnia_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Haslo_FormClosing);
             this.Load += new System.EventHandler(this.Haslo_Load);
             this.pGlowny.ResumeLayout(false);
             this.pGlowny.PerformLayout();

@@ -48,9 +48,9 @@ namespace Kalorie
                 tOpacityOtwarcie.Stop();
         }
 
-        //naglowek: private void WyborDnia_FormClosing (object sender, FormClosingEventArgs e)
+        //naglowek: private void Haslo_FormClosing (object sender, FormClosingEventArgs e)
         //opis: operacje wykonywane w momencie zamykania okna: wlaczenie animacji zamykania okna
-        private void WyborDnia_FormClosing(object sender, FormClosingEventArgs e)
+        private void Haslo_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (!pozwolenieZamkniecie)
             {

@@ -29,7 +29,7 @@ namespace Kalorie
 			Size = pGlowny.Size;            
 		}
 
-		private void WyborDnia_Load(object sender, EventArgs e)
+		private void Ostrzezenie_Load(object sender, EventArgs e)
         {
 			Size = pGlowny.Size;
 			Opacity = 0;
@@ -49,7 +49,7 @@ namespace Kalorie
         		tOpacityOtwarcie.Stop();
         }
 
-        private void WyborDnia_FormClosing(object sender, FormClosingEventArgs e)
+        private void Ostrzezenie_FormClosing(object sender, FormClosingEventArgs e)
         {
 			if (!pozwolenieZamkniecie)
 			{
@@ -220,8 +220,8 @@ namespace Kalorie
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "WyborDnia";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.WyborDnia_FormClosing);
-            this.Load += new System.EventHandler(this.WyborDnia_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Ostrzezenie_FormClosing);
+            this.Load += new System.EventHandler(this.Ostrzezenie_Load);
             this.pGlowny.ResumeLayout(false);
             this.pGlowny.PerformLayout();
             this.panel1.ResumeLayout(false);

@@ -541,8 +541,8 @@ namespace Kalorie
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Dodanie składnika";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.DodEdytSkladnik_FormClosing);
-            this.Load += new System.EventHandler(this.DodEdytSkladnik_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.PodpowiadanieMenu_FormClosing);
+            this.Load += new System.EventHandler(this.PodpowiadanieMenu_Load);
             this.panel2.ResumeLayout(false);
             this.panel2.PerformLayout();
             this.pGlowny.ResumeLayout(false);

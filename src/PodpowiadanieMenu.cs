@@ -29,7 +29,7 @@ namespace Kalorie
             tool = new Tool(sqlConnection);
         }
 
-        private void DodEdytSkladnik_Load(object sender, EventArgs e)
+        private void PodpowiadanieMenu_Load(object sender, EventArgs e)
         {
             Size = pGlowny.Size;
             Opacity = 0;
@@ -158,7 +158,7 @@ namespace Kalorie
             }
         }
 
-        private void DodEdytSkladnik_FormClosing(object sender, FormClosingEventArgs e)
+        private void PodpowiadanieMenu_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (!pozwolenieZamkniecie)
             {

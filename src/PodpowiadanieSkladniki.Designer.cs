@@ -282,8 +282,8 @@ namespace Kalorie
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Dodanie składnika";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.DodEdytSkladnik_FormClosing);
-            this.Load += new System.EventHandler(this.DodEdytSkladnik_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.PodpowiadanieSkladniki_FormClosing);
+            this.Load += new System.EventHandler(this.PodpowiadanieSkladniki_Load);
             this.panel2.ResumeLayout(false);
             this.panel2.PerformLayout();
             this.pGlowny.ResumeLayout(false);

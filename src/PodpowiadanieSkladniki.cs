@@ -29,7 +29,7 @@ namespace Kalorie
             this.tool = tool;
         }
 
-        private void DodEdytSkladnik_Load(object sender, EventArgs e)
+        private void PodpowiadanieSkladniki_Load(object sender, EventArgs e)
         {
             Size = pGlowny.Size;
             Opacity = 0;
@@ -99,9 +99,9 @@ namespace Kalorie
             }
         }
 
-        //naglowek: private void DodEdytSkladnik_FormClosing(object sender, FormClosingEventArgs e)
+        //naglowek: private void PodpowiadanieSkladniki_FormClosing(object sender, FormClosingEventArgs e)
         //opis: operacje wykonywane w momencie zamykania okna: wlaczenie animacji zamykania okna
-        private void DodEdytSkladnik_FormClosing(object sender, FormClosingEventArgs e)
+        private void PodpowiadanieSkladniki_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (!pozwolenieZamkniecie)
             {

@@ -28,7 +28,7 @@ namespace Kalorie
             this.Size = pGlowny.Size;
         }
 
-        private void DodEdytSkladnik_Load(object sender, EventArgs e)
+        private void PozycjeDodInfo_Load(object sender, EventArgs e)
         {
             this.Size = pGlowny.Size;
             this.Opacity = 0;
@@ -78,7 +78,7 @@ namespace Kalorie
             }
         }
 
-        private void DodEdytSkladnik_FormClosing(object sender, FormClosingEventArgs e)
+        private void PozycjeDodInfo_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (!pozwolenieZamkniecie)
             {

@@ -88,7 +88,7 @@ namespace Kalorie
             this.wczytajUstawienia();
         }
 
-        private void WyborDnia_Load(object sender, EventArgs e)
+        private void Ustawienia_Load(object sender, EventArgs e)
         {
             this.Size = this.pPanel.Size;
             this.Opacity = 0;
@@ -106,7 +106,7 @@ namespace Kalorie
             if (this.Opacity >= 1) this.tOpacityOtwarcie.Stop();
         }
 
-        private void WyborDnia_FormClosing(object sender, FormClosingEventArgs e)
+        private void Ustawienia_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (!this.pozwolenieZamkniecie)
             {
@@ -1023,8 +1023,8 @@ namespace Kalorie
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "WyborDnia";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.WyborDnia_FormClosing);
-            this.Load += new System.EventHandler(this.WyborDnia_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Ustawienia_FormClosing);
+            this.Load += new System.EventHandler(this.Ustawienia_Load);
             this.pPanel.ResumeLayout(false);
             this.tabControl1.ResumeLayout(false);
             this.tabPage1.ResumeLayout(false);
