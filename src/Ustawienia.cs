@@ -132,7 +132,7 @@ namespace Kalorie
             //odczyt kolumn
             string zapytanie = "SELECT nazwa, wartosc FROM ustawienia";
             System.Data.DataTable dt = tool.myExecuteReader(zapytanie, true);
-            //zgoda na pompę przed resztą, bo cbPen_CheckedChanged już jej potrzebuje
+            //zgoda na pompę przed resztą, bo cbInsulina_CheckedChanged już jej potrzebuje
             foreach (System.Data.DataRow pompa in dt.Select("nazwa = 'pozwalajNaPompe'"))
                 this.pozwalajNaPompe = bool.Parse(pompa["wartosc"].ToString());
             for (int i = 0; i < dt.Rows.Count; i++)
@@ -164,7 +164,7 @@ namespace Kalorie
                     case "cbpBL": this.cbpBL.Checked = bool.Parse(dt.Rows[i]["wartosc"].ToString()); break;
 
                     case "cbPen": this.cbInsulina.Checked = bool.Parse(dt.Rows[i]["wartosc"].ToString());
-                        this.cbPen_CheckedChanged(null, null); break;
+                        this.cbInsulina_CheckedChanged(null, null); break;
                     case "rbPen": this.rbPen.Checked = bool.Parse(dt.Rows[i]["wartosc"].ToString()); break;
                     case "rbPompa": this.rbPompa.Checked = bool.Parse(dt.Rows[i]["wartosc"].ToString()); break;
                     case "nudminus30WBTponizej": this.nudminus30WBTponizej.Value = decimal.Parse(dt.Rows[i]["wartosc"].ToString()); break;
@@ -263,7 +263,7 @@ namespace Kalorie
             this.Close();
         }
 
-        private void cbPen_CheckedChanged(object sender, EventArgs e)
+        private void cbInsulina_CheckedChanged(object sender, EventArgs e)
         {
             bool powiKomunikat = false;
             //informacja tylko raz
@@ -796,7 +796,7 @@ namespace Kalorie
             this.cbInsulina.TabIndex = 48;
             this.cbInsulina.Text = "Wyliczanie insuliny";
             this.cbInsulina.UseVisualStyleBackColor = true;
-            this.cbInsulina.CheckedChanged += new System.EventHandler(this.cbPen_CheckedChanged);
+            this.cbInsulina.CheckedChanged += new System.EventHandler(this.cbInsulina_CheckedChanged);
             // 
             // gbInsulina2
             // 
