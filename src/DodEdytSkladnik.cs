@@ -105,18 +105,18 @@ namespace Kalorie
             else
                 myCommand = "SELECT nazwa, b, w, t, bl FROM pozycje_menu WHERE id_dni = " + id_dni + " AND id_pory = " + id_pory + " AND pozycja = " + pozycja + " AND usunieto = 'N'";
 
-            DataTable query = tool.myExecuteReader(myCommand, true);
+            DataTable dane = tool.myExecuteReader(myCommand, true);
 
-            tbNazwa.Text = query.Rows[0]["nazwa"].ToString();
-            tbBialko.Text = query.Rows[0]["b"].ToString();
-            tbWeglowodany.Text = query.Rows[0]["w"].ToString();
-            tbTluszcze.Text = query.Rows[0]["t"].ToString();
-            tbBlonnik.Text = query.Rows[0]["bl"].ToString();
+            tbNazwa.Text = dane.Rows[0]["nazwa"].ToString();
+            tbBialko.Text = dane.Rows[0]["b"].ToString();
+            tbWeglowodany.Text = dane.Rows[0]["w"].ToString();
+            tbTluszcze.Text = dane.Rows[0]["t"].ToString();
+            tbBlonnik.Text = dane.Rows[0]["bl"].ToString();
 
             if (pozycja==-1)
             {
-                tbUwagi.Text = query.Rows[0]["uwagi"].ToString();
-                slownik = query.Rows[0]["slownik"].ToString();
+                tbUwagi.Text = dane.Rows[0]["uwagi"].ToString();
+                slownik = dane.Rows[0]["slownik"].ToString();
             }
 
         }
@@ -142,9 +142,9 @@ namespace Kalorie
             if (id_skladniki == -1)
             {
                 myCommand = "SELECT 1 FROM skladniki WHERE nazwa = '" + nazwa + "' AND slownik = 'T'";
-                DataTable query = tool.myExecuteReader(myCommand, true);
+                DataTable dane = tool.myExecuteReader(myCommand, true);
 
-                if (query.Rows.Count > 0)
+                if (dane.Rows.Count > 0)
                 {
                     Dialogowe dial = new Dialogowe("Istnieje składnik o tej nazwie", false, "Nazwa produktu jest już w użyciu! Proszę sprawdzić, czy składnik nie jest już wpisany lub wybrać inną nazwę.");
                     dial.ShowDialog(this);

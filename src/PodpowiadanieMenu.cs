@@ -216,7 +216,7 @@ namespace Kalorie
 
             DataTable sprawdzDane = tool.myExecuteReader(sql, true);
 
-            int i = Int32.Parse(sprawdzDane.Rows[0][0].ToString());
+            int liczbaPozycji = Int32.Parse(sprawdzDane.Rows[0][0].ToString());
             int wprowadzaneSkladniki = 0;
 
             for (int j = 0; j < dgvMenu.Rows.Count; j++)
@@ -224,7 +224,7 @@ namespace Kalorie
                 if (dgvMenu.Rows[j].Cells[0].Value.ToString() == "True")
                 {
                     sql = "INSERT INTO pozycje_menu (id_dni, id_pory, id_skladniki, nazwa, waga, b, t, w, bl, pozycja)"
-                        + " SELECT " + idDni + ", " + idPory + ", id_skladniki, nazwa, waga, b, t, w, bl, " + (i + wprowadzaneSkladniki++)
+                        + " SELECT " + idDni + ", " + idPory + ", id_skladniki, nazwa, waga, b, t, w, bl, " + (liczbaPozycji + wprowadzaneSkladniki++)
                         + " FROM pozycje_menu"
                         + " WHERE id_dni = " + id_dni()
                         + " AND id_pory = " + id_pory()

@@ -269,19 +269,19 @@ namespace Kalorie
             //informacja tylko raz
             if (this.cbInsulina.Checked)
             {
-                string z = "SELECT wartosc FROM ustawienia WHERE nazwa = 'Pozwolenie insulina' AND wartosc = 'T'";
-                System.Data.DataTable dt = this.tool.myExecuteReader(z, true);
+                string zapytanie = "SELECT wartosc FROM ustawienia WHERE nazwa = 'Pozwolenie insulina' AND wartosc = 'T'";
+                System.Data.DataTable dt = this.tool.myExecuteReader(zapytanie, true);
                 if (dt.Rows.Count == 0)
                 {
-                    Ostrzezenie m = new Ostrzezenie();
-                    m.ShowDialog(this);
-                    powiKomunikat = m.zaakceptowano;
-                    if (m.zaakceptowano)
+                    Ostrzezenie ostrzezenie = new Ostrzezenie();
+                    ostrzezenie.ShowDialog(this);
+                    powiKomunikat = ostrzezenie.zaakceptowano;
+                    if (ostrzezenie.zaakceptowano)
                     {
-                        z = "DELETE FROM ustawienia WHERE nazwa = 'Pozwolenie insulina'";
-                        this.tool.myExecuteReader(z, false);
-                        z = "INSERT INTO ustawienia (nazwa, wartosc, czyszczalne) VALUES ('Pozwolenie insulina', 'T', 'N')";
-                        this.tool.myExecuteReader(z, false);
+                        zapytanie = "DELETE FROM ustawienia WHERE nazwa = 'Pozwolenie insulina'";
+                        this.tool.myExecuteReader(zapytanie, false);
+                        zapytanie = "INSERT INTO ustawienia (nazwa, wartosc, czyszczalne) VALUES ('Pozwolenie insulina', 'T', 'N')";
+                        this.tool.myExecuteReader(zapytanie, false);
                     }
                     else
                     {
