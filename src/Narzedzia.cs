@@ -11,8 +11,7 @@ namespace Kalorie
 
         public static string[] rozbij(string str)
         { 
-           string[] tab =  new string[] { ";" };
-           return str.Split(tab, StringSplitOptions.None);
+           return str.Split(new string[] { ";" }, StringSplitOptions.None);
         }
 
         public static void addToLog(string message, string stack, string installDir)
@@ -74,8 +73,7 @@ namespace Kalorie
         public static double DoubleParse(string str)
         {
             str = str.Replace('.', ',');
-            double ret = double.Parse(str, new System.Globalization.CultureInfo("pl-PL"));
-            return ret;
+            return double.Parse(str, new System.Globalization.CultureInfo("pl-PL"));
         }
 
         public static int idxNaLiscieWgIdxZPliku(List<string> lista, string idxZPliku)

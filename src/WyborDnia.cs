@@ -19,7 +19,7 @@ namespace Kalorie {
             this.loc = loc;
             this.wspBelki = wspBelki;
             this.sqlConnection = sqlConnection;
-            this.tool = new Kalorie.Tool(sqlConnection);
+            this.tool = new Tool(sqlConnection);
             this.mcKalendarz.SelectionStart = this.wybranaData;
         }
         #endregion
